@@ -1,0 +1,10 @@
+using ObjCRuntime;
+using Foundation;
+using CoreGraphics;
+
+namespace CyvaTro {
+	// @interface YRTForbiddenError : YRTRemoteError
+	[BaseType (typeof(YRTRemoteError))]
+	interface YRTForbiddenError {
+	}
+}
