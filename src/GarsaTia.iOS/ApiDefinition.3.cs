@@ -42,7 +42,7 @@ namespace CyvaTro {
 	}
 
 	// typedef void (^YRTMiidDelegate)(NSString * _Nullable, YRTError * _Nullable);
-	delegate void YRTMiidDelegate ([NullAllowed] string arg0, [NullAllowed] YRTError arg1);
+	delegate void YRTMiidDelegate ([NullAllowed] string arg0, [NullAllowed] NSError arg1);
 
 	// @interface YRTMiidManager : NSObject
 	[BaseType (typeof(NSObject))]

@@ -134,13 +134,4 @@ namespace CyvaTro {
 		string Version { get; }
 	}
 
-	// @protocol YMKMapLoadedListener
-	[Protocol]
-	interface YMKMapLoadedListener {
-
-		// @required -(void)onMapLoadedWithStatistics:(YMKMapLoadStatistics * _Nonnull)statistics;
-		[Abstract]
-		[Export ("onMapLoadedWithStatistics:")]
-		void OnMapLoadedWithStatistics (YMKMapLoadStatistics statistics);
-	}
 }

@@ -1,4 +1,5 @@
 #pragma warning disable APL0003
+using ObjCRuntime;
 
 namespace CyvaTro {
 	[Foundation.Register ("YMKIconStyle", true)]

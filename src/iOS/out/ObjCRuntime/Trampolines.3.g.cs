@@ -1046,7 +1046,7 @@ namespace ObjCRuntime {
 			{
 				var del = BlockLiteral.GetTarget<global::CyvaTro.YRTFailedAssertionListener > (block);
 				if (del is not null)
-					del (global::CoreFoundation.CFString.FromHandle (arg0), (System.nint) arg1, global::CoreFoundation.CFString.FromHandle (arg2), global::CoreFoundation.CFString.FromHandle (arg3), global::CoreFoundation.CFArray.StringArrayFromHandle (arg4));
+					del (global::CoreFoundation.CFString.FromHandle (arg0), (nint) arg1, global::CoreFoundation.CFString.FromHandle (arg2), global::CoreFoundation.CFString.FromHandle (arg3), global::CoreFoundation.CFArray.StringArrayFromHandle (arg4));
 			}
 
 			static internal BlockLiteral CreateNullableBlock (global::CyvaTro.YRTFailedAssertionListener callback)

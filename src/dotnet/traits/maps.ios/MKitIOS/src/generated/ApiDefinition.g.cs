@@ -10,7 +10,7 @@ using ObjCRuntime;
 using UIKit;
 
 namespace ApiDefinition {
-	static class Messaging {
+	static partial class Messaging {
 
 		internal const string LIBOBJC_DYLIB = "/usr/lib/libobjc.dylib";
 
