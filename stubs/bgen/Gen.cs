@@ -59,16 +59,16 @@ namespace Bgen {
 		{
 			var opts = new CSharpParseOptions (LanguageVersion.Latest, preprocessorSymbols: new [] { "NET", "IOS", "__IOS__", "__UNIFIED__" });
 			var extras = new List<(MemberDeclarationSyntax, FileCtx)> ();
+			var ifaces = new List<(InterfaceDeclarationSyntax, FileCtx)> ();
 			foreach (var (path, text) in files) {
 				var root = CSharpSyntaxTree.ParseText (text, opts, path).GetRoot ();
 				foreach (var decl in root.DescendantNodes ().OfType<BaseTypeDeclarationSyntax> ().Cast<MemberDeclarationSyntax> ().Concat (root.DescendantNodes ().OfType<DelegateDeclarationSyntax> ())) {
 					if (decl.Parent is TypeDeclarationSyntax)
 						continue;
 					var f = Ctx (decl);
-					if (decl is InterfaceDeclarationSyntax i && Syn.Has (i.AttributeLists, "BaseType")) {
-						var a = i.AttributeLists;
-						defs [i.Identifier.ValueText] = new Def { Syn = i, F = f, Name = i.Identifier.ValueText, Ns = f.Ns, Protocol = Syn.Has (a, "Protocol"), Model = Syn.Has (a, "Model"), Static = Syn.Has (a, "Static") };
-					} else if (decl is DelegateDeclarationSyntax d)
+					if (decl is InterfaceDeclarationSyntax i)
+						ifaces.Add ((i, f));
+					else if (decl is DelegateDeclarationSyntax d)
 						dels [d.Identifier.ValueText] = (d, f);
 					else {
 						if (decl is EnumDeclarationSyntax e)
@@ -76,6 +76,22 @@ namespace Bgen {
 						extras.Add ((decl, f));
 					}
 				}
+			}
+			// Parts of one definition (partial interfaces, repeats) are merged; the part with [BaseType] leads.
+			foreach (var (i, f) in ifaces.OrderBy (x => Syn.Has (x.Item1.AttributeLists, "BaseType") ? 0 : 1)) {
+				var name = i.Identifier.ValueText;
+				var a = i.AttributeLists;
+				if (!defs.TryGetValue (name, out var d)) {
+					if (!Syn.Has (a, "BaseType")) {
+						extras.Add ((i, f));
+						continue;
+					}
+					defs [name] = d = new Def { Name = name, Ns = f.Ns, F = f };
+				}
+				d.Parts.Add ((i, f));
+				d.Protocol |= Syn.Has (a, "Protocol");
+				d.Model |= Syn.Has (a, "Model");
+				d.Static |= Syn.Has (a, "Static");
 			}
 			types = new Types (comp, defs, dels, enums);
 			var msg = comp.GetTypeByMetadataName ("ApiDefinition.Messaging");
@@ -132,7 +148,7 @@ namespace Bgen {
 
 		void Read (Def d)
 		{
-			var a = d.Syn.AttributeLists;
+			var a = new SyntaxList<AttributeListSyntax> (d.Parts.SelectMany (x => x.i.AttributeLists));
 			var bt = Syn.Find (a, "BaseType");
 			var bts = (bt.ArgumentList?.Arguments.FirstOrDefault ()?.Expression as TypeOfExpressionSyntax)?.Type;
 			d.Base = bts == null ? "global::Foundation.NSObject" : types.Of (bts, d.F).Cs;
@@ -140,13 +156,13 @@ namespace Bgen {
 			d.NoInit = Syn.Has (a, "DisableDefaultCtor");
 			d.Reg = d.Model ? Syn.Arg (Syn.Find (a, "Register"), 0) ?? "ApiDefinition__" + d.Ns.Replace ('.', '_') + "_" + d.Name : name ?? d.Name;
 			d.ProtoName = Syn.Named (Syn.Find (a, "Protocol"), "Name") ?? (name != null && !name.StartsWith ("ApiDefinition__") ? name : d.Name);
-			if (d.Syn.BaseList != null)
-				foreach (var b in d.Syn.BaseList.Types) {
-					var t = types.Of (b.Type, d.F);
-					if (t.Cs != "global::" + d.Ns + ".I" + d.Name)
+			foreach (var (i, f) in d.Parts)
+				foreach (var b in i.BaseList?.Types ?? default) {
+					var t = types.Of (b.Type, f);
+					if (t.Cs != "global::" + d.Ns + ".I" + d.Name && !d.Ifaces.Contains (t.Cs))
 						d.Ifaces.Add (t.Cs);
 				}
-			foreach (var mem in d.Syn.Members) {
+			foreach (var (mem, f) in d.Parts.SelectMany (x => x.i.Members.Select (y => (y, x.f)))) {
 				var ma = mem.AttributeLists;
 				var ex = Syn.Find (ma, "Export");
 				if (ex == null)
@@ -155,13 +171,13 @@ namespace Bgen {
 				if (mem is MethodDeclarationSyntax md) {
 					m.Name = md.Identifier.Text;
 					m.Ctor = m.Name == "Constructor";
-					m.Ret = m.Ctor ? Types.Void : types.Of (md.ReturnType, d.F);
+					m.Ret = m.Ctor ? Types.Void : types.Of (md.ReturnType, f);
 					foreach (var prm in md.ParameterList.Parameters)
-						m.Ps.Add (new P { Name = prm.Identifier.Text, Id = prm.Identifier.ValueText, T = types.Of (prm.Type, d.F), Null = Syn.Has (prm.AttributeLists, "NullAllowed") || prm.Type is NullableTypeSyntax });
+						m.Ps.Add (new P { Name = prm.Identifier.Text, Id = prm.Identifier.ValueText, T = types.Of (prm.Type, f), Null = Syn.Has (prm.AttributeLists, "NullAllowed") || prm.Type is NullableTypeSyntax });
 				} else if (mem is PropertyDeclarationSyntax pd) {
 					m.Prop = true;
 					m.Name = pd.Identifier.Text;
-					m.Ret = types.Of (pd.Type, d.F);
+					m.Ret = types.Of (pd.Type, f);
 					m.Null |= pd.Type is NullableTypeSyntax;
 					m.GetSel = m.Sel;
 					m.SetSel = "set" + char.ToUpperInvariant (m.Sel [0]) + m.Sel.Substring (1) + ":";
@@ -178,7 +194,8 @@ namespace Bgen {
 				} else
 					continue;
 				m.Unsafe = m.Ret.K == K.Block || m.Ps.Any (p => p.T.K == K.Block);
-				d.Ms.Add (m);
+				if (!d.Ms.Any (x => x.Sel == m.Sel && x.Prop == m.Prop && x.Static == m.Static))
+					d.Ms.Add (m);
 			}
 		}
 

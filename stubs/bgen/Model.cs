@@ -43,7 +43,7 @@ namespace Bgen {
 		public bool Protocol, Model, Static, NoInit;
 		public List<string> Ifaces = new List<string> ();
 		public List<M> Ms = new List<M> ();
-		public InterfaceDeclarationSyntax Syn;
+		public List<(InterfaceDeclarationSyntax i, FileCtx f)> Parts = new List<(InterfaceDeclarationSyntax, FileCtx)> ();
 		public FileCtx F;
 		public string Full => "global::" + Ns + "." + Name;
 	}

@@ -175,7 +175,7 @@ namespace ObjCRuntime {
 			case nint ni: return ni;
 			case char c: return c;
 			case Array a: return NSArray.Make (a.Cast<object> ().Select (x => (IntPtr) Integer (x?.GetType () ?? typeof (NSObject), x)));
-			case Delegate: throw new NotSupportedException ("The native side makes no blocks.");
+			case Delegate d: return BlockLiteral.FromDelegate (d);
 			}
 			if (v.GetType ().IsPrimitive)
 				return Convert.ToInt64 (v);

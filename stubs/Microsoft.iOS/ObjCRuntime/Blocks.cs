@@ -1,5 +1,8 @@
 // Stands in for BlockLiteral and TrampolineBlockBase of the .NET for iOS platform assembly (Objective-C blocks).
 using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 
 namespace ObjCRuntime {
@@ -58,6 +61,22 @@ namespace ObjCRuntime {
 			if (target is not null)
 				copy->context = GCHandle.ToIntPtr (GCHandle.Alloc (target));
 			return (IntPtr) copy;
+		}
+
+		static readonly ConcurrentDictionary<Type, IntPtr> trampolines = new ();
+
+		// A block the native side makes from a managed delegate, invoking the binding's trampoline for that delegate type.
+		internal static IntPtr FromDelegate (Delegate d)
+		{
+			var fn = trampolines.GetOrAdd (d.GetType (), t => Registry.Assemblies ().SelectMany (a => a.GetTypes ())
+				.Select (x => x.GetMethod ("Invoke", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+				.FirstOrDefault (m => m?.GetCustomAttribute<UserDelegateTypeAttribute> ()?.UserDelegateType == t)?.MethodHandle.GetFunctionPointer ()
+				?? throw new NotSupportedException ($"No trampoline for {t}."));
+			var b = new BlockLiteral ((void*) fn, d, null, null);
+			var n = Registry.New (Registry.GetClass ("NSBlock"), null, Copy ((IntPtr) (&b)));
+			b.CleanupBlock ();
+			n.Proxy = d.GetType ();
+			return n.Handle;
 		}
 	}
 

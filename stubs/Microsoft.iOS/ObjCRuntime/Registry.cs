@@ -155,18 +155,17 @@ namespace ObjCRuntime {
 			return c;
 		}
 
+		// The assemblies that can hold bound or app types: this one and those that reference it.
+		internal static IEnumerable<Assembly> Assemblies () => AppDomain.CurrentDomain.GetAssemblies ().Where (a => a == typeof (NSObject).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Microsoft.iOS"));
+
 		internal static Type FindType (string name)
 		{
 			lock (Gate) {
 				registered ??= new ();
-				foreach (var a in AppDomain.CurrentDomain.GetAssemblies ()) {
+				foreach (var a in Assemblies ()) {
 					if (!scanned.Add (a))
 						continue;
-					if (a != typeof (NSObject).Assembly && !a.GetReferencedAssemblies ().Any (r => r.Name == "Microsoft.iOS"))
-						continue;
-					Type [] types;
-					try { types = a.GetTypes (); } catch (ReflectionTypeLoadException e) { types = e.Types.Where (x => x is not null).ToArray (); }
-					foreach (var t in types) {
+					foreach (var t in a.GetTypes ()) {
 						var n = t.GetCustomAttribute<RegisterAttribute> (false)?.Name ?? t.GetCustomAttribute<ProtocolAttribute> (false)?.Name;
 						if (n is not null)
 							all.Add (t);
