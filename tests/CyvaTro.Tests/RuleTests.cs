@@ -14,13 +14,14 @@ namespace CyvaTro.Tests {
 		[Fact]
 		public void NumbersPassAndComeBackByKind ()
 		{
+			nuint large = unchecked ((nuint) (1UL << 40)), past32 = unchecked ((nuint) (uint.MaxValue + 1UL));
 			// ten doubles (two past the FP registers) and two integers after them
-			var statistics = YMKMapLoadStatistics.MapLoadStatisticsWithCurZoomGeometryLoaded (0.1, 0.2, 0.3, 0.4, 0.5, 0.6, 0.7, 0.8, 0.9, 1.0, -42, (nuint) (1UL << 40));
-			var tile = YMKTileId.TileIdWithX (1, 2, (nuint) (uint.MaxValue + 1UL));
+			var statistics = YMKMapLoadStatistics.MapLoadStatisticsWithCurZoomGeometryLoaded (0.1, 0.2, 0.3, 0.4, 0.5, 0.6, 0.7, 0.8, 0.9, 1.0, -42, large);
+			var tile = YMKTileId.TileIdWithX (1, 2, past32);
 
 			Assert.Equal ((0.1, 0.8, 0.9, 1.0), (statistics.CurZoomGeometryLoaded, statistics.ModelsLoaded, statistics.FullyLoaded, statistics.FullyAppeared));
-			Assert.Equal (((nint) (-42), (nuint) (1UL << 40)), (statistics.RenderObjectCount, statistics.TileMemoryUsage));
-			Assert.Equal ((nuint) (uint.MaxValue + 1UL), tile.Z);
+			Assert.Equal (((nint) (-42), large), (statistics.RenderObjectCount, statistics.TileMemoryUsage));
+			Assert.Equal (past32, tile.Z);
 			Assert.Equal (YMKAnimationType.Linear, YMKAnimation.AnimationWithType (YMKAnimationType.Linear, 0.75f).Type);
 			Assert.Equal (0.75f, YMKAnimation.AnimationWithType (YMKAnimationType.Smooth, 0.75f).Duration);
 		}
