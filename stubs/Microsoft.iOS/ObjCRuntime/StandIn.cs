@@ -78,7 +78,7 @@ namespace ObjCRuntime {
 				}
 				return null;
 			}
-			if (ret is not null && ret.IsArray && Make (ret.GetElementType ()) is not null) {
+			if (ret is not null && ret.IsArray && ClassOf (ret.GetElementType ()) is not null) {
 				var i = Array.FindIndex (args, a => a is NObject { Value: List<NObject> });
 				var items = i < 0 ? new List<NObject> () : ((List<NObject>) ((NObject) args [i]).Value).Select (e => {
 					var o = Make (ret.GetElementType ());
@@ -105,16 +105,18 @@ namespace ObjCRuntime {
 			}
 		}
 
-		// A new native object of a bound type; none for values (strings, numbers, arrays…), which only come from what was kept.
-		static NObject Make (Type t)
+		// The class of a new native object of a bound type; none for values (strings, numbers, arrays…), which only come from what was kept.
+		static NClass ClassOf (Type t)
 		{
 			if (t.IsInterface) {
 				var name = t.GetCustomAttribute<ProtocolAttribute> (false)?.Name;
-				return name is null ? null : Registry.New (Registry.GetClass (name));
+				return name is null ? null : Registry.GetClass (name);
 			}
 			if (!typeof (NSObject).IsAssignableFrom (t) || t != typeof (NSObject) && t.Assembly == typeof (NSObject).Assembly && t.Namespace == "Foundation")
 				return null;
-			return Registry.New (Registry.GetClass (t));
+			return Registry.GetClass (t);
 		}
+
+		static NObject Make (Type t) => ClassOf (t) is NClass c ? Registry.New (c) : null;
 	}
 }
