@@ -133,5 +133,4 @@ namespace CyvaTro {
 		[Export ("version")]
 		string Version { get; }
 	}
-
 }

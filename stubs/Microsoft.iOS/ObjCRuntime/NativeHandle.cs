@@ -45,7 +45,6 @@ namespace ObjCRuntime {
 
 	public static class ThrowHelper {
 		public static void ThrowArgumentNullException (string argumentName) => throw new ArgumentNullException (argumentName);
-		public static void ThrowArgumentException (string message) => throw new ArgumentException (message);
 	}
 
 	public class Class : INativeObject {
