@@ -113,6 +113,26 @@ namespace CyvaTro.Tests {
 			Assert.Equal ((0, 0), (reached, listener.Changes));
 		}
 
+		class Located : YMKLocationDelegate {
+			public int Updates;
+			public override void OnLocationUpdatedWithLocation (YMKLocation location) => Updates++;
+			public override void OnLocationStatusUpdatedWithStatus (YMKLocationStatus status) { }
+		}
+
+		[Fact]
+		public void SubscribedListenersHearUntilUnsubscribed ()
+		{
+			var manager = YMKMapKit.MapKit.CreateLocationManager;
+			var (stays, leaves) = (new Located (), new Located ());
+			manager.SubscribeForLocationUpdatesWithDesiredAccuracy (10, 1000, 5, false, YMKLocationFilteringMode.On, stays);
+			manager.SubscribeForLocationUpdatesWithDesiredAccuracy (10, 1000, 5, false, YMKLocationFilteringMode.On, leaves);
+			manager.UnsubscribeWithLocationListener (leaves);
+			var reached = NativeSide.SendToListeners (manager, "onLocationUpdatedWithLocation:", YMKLocation.LocationWithPosition (Point (40.4, -3.7), null, null, null, null, null, null, NSDate.Now, NSDate.Now));
+
+			Assert.Equal ((1, 1, 0), (reached, stays.Updates, leaves.Updates));
+			Assert.Equal (10.0, NativeSide.Get (manager, "desiredAccuracy"));
+		}
+
 		[Fact]
 		public void BlocksFireWithTheirArguments ()
 		{

@@ -24,7 +24,7 @@ namespace ObjCRuntime {
 		// Sends a message through objc_msgSend, as native code does: to an app's listener or delegate, or to a native object.
 		public static object Send (INativeObject receiver, string selector, params object [] args) => Send (Object (receiver), selector, args);
 
-		// Sends a message to every listener that a native object holds (added with add…Listener…: or kept as an argument).
+		// Sends a message to every listener that a native object holds (added with add…Listener…: or subscribe…:, or kept as an argument).
 		public static int SendToListeners (INativeObject holder, string selector, params object [] args)
 		{
 			var n = Object (holder);

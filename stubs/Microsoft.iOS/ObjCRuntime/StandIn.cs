@@ -61,20 +61,33 @@ namespace ObjCRuntime {
 				}
 			}
 			var verb = with.Split (sel.Split (':') [0]) [0];
-			var listener = verb.Contains ("Listener") && (ret is null || ret == typeof (void));
-			if (listener && Starts (sel, "add") && keys.Length > 0) {
+			var quiet = ret is null || ret == typeof (void);
+			var listener = verb.Contains ("Listener") && quiet;
+			// subscribe…: keeps its other arguments; its listener is the app's object, wherever it stands.
+			var subscribe = quiet && Starts (sel, "subscribe");
+			var at = subscribe ? Array.FindIndex (args, a => a is NObject { Class.Managed: true }) : 0;
+			if ((listener && Starts (sel, "add") || subscribe) && at >= 0 && keys.Length > 0) {
 				lock (self.Listeners) {
-					if (!self.Listeners.TryGetValue (keys [0], out var list))
-						self.Listeners [keys [0]] = list = new ();
-					if (args [0] is NObject o && !list.Contains (o))
+					if (!self.Listeners.TryGetValue (keys [at], out var list))
+						self.Listeners [keys [at]] = list = new ();
+					if (args [at] is NObject o && !list.Contains (o))
 						list.Add (o);
+				}
+				if (subscribe) {
+					Keep (self, keys, args);
+					lock (self.Kept)
+						self.Kept.Remove (keys [at]);
 				}
 				return null;
 			}
-			if (listener && Starts (sel, "remove")) {
+			if (listener && Starts (sel, "remove") || quiet && Starts (sel, "unsubscribe")) {
 				lock (self.Listeners) {
 					foreach (var list in self.Listeners.Values)
 						list.Remove (args [0] as NObject);
+				}
+				lock (self.Kept) {
+					foreach (var key in self.Kept.Where (kv => kv.Value is NObject o && o == args [0]).Select (kv => kv.Key).ToList ())
+						self.Kept.Remove (key);
 				}
 				return null;
 			}
