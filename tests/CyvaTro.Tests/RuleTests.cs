@@ -123,13 +123,14 @@ namespace CyvaTro.Tests {
 		public void SubscribedListenersHearUntilUnsubscribed ()
 		{
 			var manager = YMKMapKit.MapKit.CreateLocationManager;
-			var (stays, leaves) = (new Located (), new Located ());
+			var (once, stays, leaves) = (new Located (), new Located (), new Located ());
+			manager.RequestSingleUpdateWithLocationListener (once);
 			manager.SubscribeForLocationUpdatesWithDesiredAccuracy (10, 1000, 5, false, YMKLocationFilteringMode.On, stays);
 			manager.SubscribeForLocationUpdatesWithDesiredAccuracy (10, 1000, 5, false, YMKLocationFilteringMode.On, leaves);
 			manager.UnsubscribeWithLocationListener (leaves);
 			var reached = NativeSide.SendToListeners (manager, "onLocationUpdatedWithLocation:", YMKLocation.LocationWithPosition (Point (40.4, -3.7), null, null, null, null, null, null, NSDate.Now, NSDate.Now));
 
-			Assert.Equal ((1, 1, 0), (reached, stays.Updates, leaves.Updates));
+			Assert.Equal ((2, 1, 1, 0), (reached, once.Updates, stays.Updates, leaves.Updates));
 			Assert.Equal (10.0, NativeSide.Get (manager, "desiredAccuracy"));
 		}
 

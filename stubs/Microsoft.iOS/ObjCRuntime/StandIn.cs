@@ -73,11 +73,8 @@ namespace ObjCRuntime {
 					if (args [at] is NObject o && !list.Contains (o))
 						list.Add (o);
 				}
-				if (subscribe) {
-					Keep (self, keys, args);
-					lock (self.Kept)
-						self.Kept.Remove (keys [at]);
-				}
+				if (subscribe)
+					Keep (self, keys, args, at);
 				return null;
 			}
 			if (listener && Starts (sel, "remove") || quiet && Starts (sel, "unsubscribe")) {
@@ -110,11 +107,12 @@ namespace ObjCRuntime {
 			return null;
 		}
 
-		static void Keep (NObject o, string [] keys, object [] args)
+		static void Keep (NObject o, string [] keys, object [] args, int skip = -1)
 		{
 			lock (o.Kept) {
 				for (var i = 0; i < args.Length && i < keys.Length; i++)
-					o.Kept [keys [i]] = args [i];
+					if (i != skip)
+						o.Kept [keys [i]] = args [i];
 			}
 		}
 
