@@ -50,37 +50,37 @@ namespace CyvaTro
 		[Export ("addBool:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddBool (NSNumber number, bool optional);
+		NSNumber AddBool ([NullAllowed] NSNumber number, bool optional);
 
 		// -(NSNumber * _Nullable)addDouble:(NSNumber * _Nullable)number optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addDouble:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddDouble (NSNumber number, bool optional);
+		NSNumber AddDouble ([NullAllowed] NSNumber number, bool optional);
 
 		// -(NSNumber * _Nullable)addFloat:(NSNumber * _Nullable)number optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addFloat:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddFloat (NSNumber number, bool optional);
+		NSNumber AddFloat ([NullAllowed] NSNumber number, bool optional);
 
 		// -(NSNumber * _Nullable)addInteger:(NSNumber * _Nullable)number optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addInteger:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddInteger (NSNumber number, bool optional);
+		NSNumber AddInteger ([NullAllowed] NSNumber number, bool optional);
 
 		// -(NSNumber * _Nullable)addUnsignedInteger:(NSNumber * _Nullable)number optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addUnsignedInteger:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddUnsignedInteger (NSNumber number, bool optional);
+		NSNumber AddUnsignedInteger ([NullAllowed] NSNumber number, bool optional);
 
 		// -(NSNumber * _Nullable)addLongLong:(NSNumber * _Nullable)number optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addLongLong:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddLongLong (NSNumber number, bool optional);
+		NSNumber AddLongLong ([NullAllowed] NSNumber number, bool optional);
 
 		// -(NSString * _Nullable)addString:(NSString * _Nonnull)string optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addString:optional:")]
@@ -92,13 +92,13 @@ namespace CyvaTro
 		[Export ("addData:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSData AddData (NSData data, bool optional);
+		NSData AddData ([NullAllowed] NSData data, bool optional);
 
 		// -(UIColor * _Nullable)addColor:(UIColor * _Nullable)color optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addColor:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		UIColor AddColor (UIColor color, bool optional);
+		UIColor AddColor ([NullAllowed] UIColor color, bool optional);
 
 		// -(NSArray * _Nullable)addArray:(NSArray * _Nonnull)array optional:(BOOL)optional handler:(YRTArchivingHandler _Nonnull)handler __attribute__((warn_unused_result("")));
 		[Export ("addArray:optional:handler:")]
@@ -110,13 +110,13 @@ namespace CyvaTro
 		[Export ("addDictionary:optional:keyHandler:valueHandler:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSDictionary AddDictionary (NSDictionary dictionary, bool optional, YRTArchivingHandler keyHandler, YRTArchivingHandler valueHandler);
+		NSDictionary AddDictionary ([NullAllowed] NSDictionary dictionary, bool optional, YRTArchivingHandler keyHandler, YRTArchivingHandler valueHandler);
 
 		// -(NSDate * _Nullable)addDate:(NSDate * _Nullable)date optional:(BOOL)optional __attribute__((warn_unused_result("")));
 		[Export ("addDate:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSDate AddDate (NSDate date, bool optional);
+		NSDate AddDate ([NullAllowed] NSDate date, bool optional);
 
 		// -(NSTimeInterval)addTimeInterval:(NSTimeInterval)timeInterval __attribute__((warn_unused_result("")));
 		[Export ("addTimeInterval:")]
@@ -127,19 +127,19 @@ namespace CyvaTro
 		[Export ("addTimeInterval:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSNumber AddTimeInterval (NSNumber timeInterval, bool optional);
+		NSNumber AddTimeInterval ([NullAllowed] NSNumber timeInterval, bool optional);
 
 		// -(NSObject * _Nullable)addObject:(NSObject * _Nullable)object optional:(BOOL)optional class:(Class _Nonnull)cls __attribute__((warn_unused_result("")));
 		[Export ("addObject:optional:class:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSObject AddObject (NSObject @object, bool optional, Class cls);
+		NSObject AddObject ([NullAllowed] NSObject @object, bool optional, Class cls);
 
 		// -(NSObject * _Nullable)addObject:(NSObject * _Nullable)object handler:(YRTArchivingHandler _Nonnull)handler __attribute__((warn_unused_result("")));
 		[Export ("addObject:handler:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSObject AddObject (NSObject @object, YRTArchivingHandler handler);
+		NSObject AddObject ([NullAllowed] NSObject @object, YRTArchivingHandler handler);
 
 		// -(CGPoint)addCGPoint:(CGPoint)point __attribute__((warn_unused_result("")));
 		[Export ("addCGPoint:")]
@@ -150,7 +150,7 @@ namespace CyvaTro
 		[Export ("addCGPoint:optional:")]
 		[Abstract]
 		[return: NullAllowed]
-		NSValue AddCGPoint (NSValue point, bool optional);
+		NSValue AddCGPoint ([NullAllowed] NSValue point, bool optional);
 
 		// @property (readonly, nonatomic, getter = isReader) BOOL reader;
 		[Export ("isReader")]

@@ -254,6 +254,17 @@ namespace CyvaTro.Tests {
 			Assert.Equal ((YRTLogMessageLogLevel.Error, "render", "lost context"), (message.Level, message.Scope, message.Message));
 			Assert.Same (time, message.Time);
 			Assert.Same (message, listener.Message);
+
+			// An archive that the native side hands over takes absent optional fields as nil.
+			var archive = Runtime.GetINativeObject<IYRTArchiving> (((NSObject) NativeSide.Send (new Class ("YRTArchiving"), "alloc")).Handle, false);
+			archive.AddBool (null, true);
+			archive.AddData (null, true);
+			archive.AddDictionary (null, true, (key, a) => key, (value, a) => value);
+			archive.AddObject (null, true, new Class (typeof (YMKPoint)));
+			Assert.True (Logged ("addBool:optional:] addBool=nil optional=True"));
+			Assert.True (Logged ("addData:optional:] addData=nil optional=True"));
+			Assert.True (Logged ("addDictionary:optional:keyHandler:valueHandler:] addDictionary=nil optional=True"));
+			Assert.True (Logged ("addObject:optional:class:] addObject=nil optional=True"));
 		}
 	}
 }
