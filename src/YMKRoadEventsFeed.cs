@@ -61,11 +61,11 @@ namespace CyvaTro
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public static YMKRoadEventsFeed FeedWithAtomFeed (YMKAtomFeed atomFeed, YMKRoadEventsEntry [] entries)
 		{
-			var nativeHandle = atomFeed.GetNonNullHandle (nameof (atomFeed));
+			var atomFeedHandle = atomFeed.GetNonNullHandle (nameof (atomFeed));
 			if (entries is null)
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (entries));
 			using var entries_nsarray = NSArray.FromNSObjects (entries);
-			var retval = Runtime.GetNSObject<YMKRoadEventsFeed> (Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (class_ptr, Selector.GetHandle ("feedWithAtomFeed:entries:"), nativeHandle, entries_nsarray.Handle), false);
+			var retval = Runtime.GetNSObject<YMKRoadEventsFeed> (Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (class_ptr, Selector.GetHandle ("feedWithAtomFeed:entries:"), atomFeedHandle, entries_nsarray.Handle), false);
 			GC.KeepAlive (atomFeed);
 			return retval;
 		}

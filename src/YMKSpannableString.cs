@@ -48,10 +48,10 @@ namespace CyvaTro {
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (text));
 			if (spans is null)
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (spans));
-			var nsarray_text = CFString.CreateNative (text);
+			var nstext = CFString.CreateNative (text);
 			var nsarray_spans = NSArray.FromNSObjects<YMKSpannableStringSpan>(spans);
-			var retval = Runtime.GetNSObject<YMKSpannableString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle(class_ptr, global::ObjCRuntime.Selector.GetHandle ("spannableStringWithText:spans:"), nsarray_text, nsarray_spans.Handle));
-			CFString.ReleaseNative (nsarray_text);
+			var retval = Runtime.GetNSObject<YMKSpannableString> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle(class_ptr, global::ObjCRuntime.Selector.GetHandle ("spannableStringWithText:spans:"), nstext, nsarray_spans.Handle));
+			CFString.ReleaseNative (nstext);
 			nsarray_spans.Dispose ();
 			return retval;
 		}

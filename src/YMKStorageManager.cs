@@ -123,14 +123,14 @@ namespace CyvaTro {
 			if (storageMoveListener is null)
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (storageMoveListener));
 			global::ObjCRuntime.NativeHandle arg1 = storageMoveListener.GetNonNullHandle (nameof (storageMoveListener));
-			var nsarray_newPath = CFString.CreateNative (newPath);
+			var nsnewPath = CFString.CreateNative (newPath);
 			if (IsDirectBinding) {
-				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("moveDataWithNewPath:storageMoveListener:"), nsarray_newPath, arg1);
+				global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("moveDataWithNewPath:storageMoveListener:"), nsnewPath, arg1);
 			} else {
-				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("moveDataWithNewPath:storageMoveListener:"), nsarray_newPath, arg1);
+				global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("moveDataWithNewPath:storageMoveListener:"), nsnewPath, arg1);
 			}
 			GC.KeepAlive (storageMoveListener);
-			CFString.ReleaseNative (nsarray_newPath);
+			CFString.ReleaseNative (nsnewPath);
 		}
 
 		[Export ("removeStorageErrorListenerWithErrorListener:")]
@@ -214,18 +214,18 @@ namespace CyvaTro {
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (path));
 			if (pathSetterListener is null)
 				ObjCRuntime.ThrowHelper.ThrowArgumentNullException (nameof (pathSetterListener));
-			var nsarray_path = CFString.CreateNative (path);
+			var nspath = CFString.CreateNative (path);
 			var block_pathSetterListener = new BlockLiteral ();
 			block_pathSetterListener.SetupBlockUnsafe (Trampolines.SDYMKStorageManagerPathSetterListener.Handler, pathSetterListener);
 			try {
 				if (IsDirectBinding) {
-					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setPathWithPath:pathSetterListener:"), nsarray_path, (global::ObjCRuntime.NativeHandle) (&block_pathSetterListener));
+					global::ApiDefinition.Messaging.void_objc_msgSend_NativeHandle_NativeHandle (this.Handle, global::ObjCRuntime.Selector.GetHandle ("setPathWithPath:pathSetterListener:"), nspath, (global::ObjCRuntime.NativeHandle) (&block_pathSetterListener));
 				} else {
-					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setPathWithPath:pathSetterListener:"), nsarray_path, (global::ObjCRuntime.NativeHandle) (&block_pathSetterListener));
+					global::ApiDefinition.Messaging.void_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, global::ObjCRuntime.Selector.GetHandle ("setPathWithPath:pathSetterListener:"), nspath, (global::ObjCRuntime.NativeHandle) (&block_pathSetterListener));
 				}
 			}
 			finally {
-				CFString.ReleaseNative (nsarray_path);
+				CFString.ReleaseNative (nspath);
 				block_pathSetterListener.CleanupBlock ();
 			}
 		}

@@ -60,8 +60,8 @@ namespace CyvaTro
 	{
 		if (uris == null)
 			throw new ArgumentNullException("uris");
-		using (var a = NSArray.FromNSObjects<YMKUri> (uris)){
-			return ObjCRuntime.Runtime.GetNSObject<YMKUriObjectMetadata>(Messaging.NativeHandle_objc_msgSend_NativeHandle(class_ptr, Selector.GetHandle("uriObjectMetadataWithUris:"), a.Handle), false);
+		using (var nsa_uris = NSArray.FromNSObjects<YMKUri> (uris)){
+			return ObjCRuntime.Runtime.GetNSObject<YMKUriObjectMetadata>(Messaging.NativeHandle_objc_msgSend_NativeHandle(class_ptr, Selector.GetHandle("uriObjectMetadataWithUris:"), nsa_uris.Handle), false);
 		}
 	}
 
