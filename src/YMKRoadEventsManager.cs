@@ -58,9 +58,9 @@ namespace CyvaTro {
 			BlockLiteral *responseHandler_block_ptr = &responseHandler_block;
 			YMKRoadEventsEntrySession __result;
 			if (IsDirectBinding) {
-				__result = Runtime.GetNSObject<YMKRoadEventsEntrySession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("addCommentWithEventId:text:responseHandler:"), native_eventId, native_text, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsEntrySession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("addCommentWithEventId:text:responseHandler:"), native_eventId, native_text, (IntPtr) responseHandler_block_ptr))!;
 			} else {
-				__result = Runtime.GetNSObject<YMKRoadEventsEntrySession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("addCommentWithEventId:text:responseHandler:"), native_eventId, native_text, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsEntrySession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("addCommentWithEventId:text:responseHandler:"), native_eventId, native_text, (IntPtr) responseHandler_block_ptr))!;
 			}
 			CFString.ReleaseNative (native_eventId);
 			CFString.ReleaseNative (native_text);
@@ -82,9 +82,9 @@ namespace CyvaTro {
 			BlockLiteral *responseHandler_block_ptr = &responseHandler_block;
 			YMKRoadEventsRoadEventSession __result;
 			if (IsDirectBinding) {
-				__result = Runtime.GetNSObject<YMKRoadEventsRoadEventSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_UIntPtr_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("addEventWithEventTag:descriptionText:eventLocation:responseHandler:"), (nuint) eventTag, native_descriptionText, native_eventLocation, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsRoadEventSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_UIntPtr_NativeHandle_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("addEventWithEventTag:descriptionText:eventLocation:responseHandler:"), (nuint) eventTag, native_descriptionText, native_eventLocation, (IntPtr) responseHandler_block_ptr))!;
 			} else {
-				__result = Runtime.GetNSObject<YMKRoadEventsRoadEventSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_UIntPtr_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("addEventWithEventTag:descriptionText:eventLocation:responseHandler:"), (nuint) eventTag, native_descriptionText, native_eventLocation, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsRoadEventSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_UIntPtr_NativeHandle_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("addEventWithEventTag:descriptionText:eventLocation:responseHandler:"), (nuint) eventTag, native_descriptionText, native_eventLocation, (IntPtr) responseHandler_block_ptr))!;
 			}
 			GC.KeepAlive (eventLocation);
 			CFString.ReleaseNative (native_descriptionText);
@@ -122,9 +122,9 @@ namespace CyvaTro {
 			BlockLiteral *responseHandler_block_ptr = &responseHandler_block;
 			YMKRoadEventsEventInfoSession __result;
 			if (IsDirectBinding) {
-				__result = Runtime.GetNSObject<YMKRoadEventsEventInfoSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("requestEventInfoWithEventId:responseHandler:"), native_eventId, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsEventInfoSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("requestEventInfoWithEventId:responseHandler:"), native_eventId, (IntPtr) responseHandler_block_ptr))!;
 			} else {
-				__result = Runtime.GetNSObject<YMKRoadEventsEventInfoSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("requestEventInfoWithEventId:responseHandler:"), native_eventId, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsEventInfoSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("requestEventInfoWithEventId:responseHandler:"), native_eventId, (IntPtr) responseHandler_block_ptr))!;
 			}
 			CFString.ReleaseNative (native_eventId);
 			responseHandler_block.CleanupBlock ();
@@ -144,9 +144,9 @@ namespace CyvaTro {
 			BlockLiteral *responseHandler_block_ptr = &responseHandler_block;
 			YMKRoadEventsVoteSession __result;
 			if (IsDirectBinding) {
-				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("voteDownWithEventId:responseHandler:"), native_eventId, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("voteDownWithEventId:responseHandler:"), native_eventId, (IntPtr) responseHandler_block_ptr))!;
 			} else {
-				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("voteDownWithEventId:responseHandler:"), native_eventId, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("voteDownWithEventId:responseHandler:"), native_eventId, (IntPtr) responseHandler_block_ptr))!;
 			}
 			CFString.ReleaseNative (native_eventId);
 			responseHandler_block.CleanupBlock ();
@@ -166,9 +166,9 @@ namespace CyvaTro {
 			BlockLiteral *responseHandler_block_ptr = &responseHandler_block;
 			YMKRoadEventsVoteSession __result;
 			if (IsDirectBinding) {
-				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("voteUpWithEventId:responseHandler:"), native_eventId, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle (this.Handle, Selector.GetHandle ("voteUpWithEventId:responseHandler:"), native_eventId, (IntPtr) responseHandler_block_ptr))!;
 			} else {
-				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("voteUpWithEventId:responseHandler:"), native_eventId, (NativeHandle) (IntPtr) responseHandler_block_ptr))!;
+				__result = Runtime.GetNSObject<YMKRoadEventsVoteSession> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSendSuper_NativeHandle_NativeHandle (this.SuperHandle, Selector.GetHandle ("voteUpWithEventId:responseHandler:"), native_eventId, (IntPtr) responseHandler_block_ptr))!;
 			}
 			CFString.ReleaseNative (native_eventId);
 			responseHandler_block.CleanupBlock ();
@@ -293,8 +293,8 @@ namespace CyvaTro {
 			var __author = author.GetHandle ();
 			NativeHandle native_eventId = CFString.CreateNative (eventId);
 			NativeHandle native_description = CFString.CreateNative (description);
-			using var __a = NSArray.FromNSObjects (tags);
-			YMKRoadEventsRoadEventMetadata __result = Runtime.GetNSObject<YMKRoadEventsRoadEventMetadata> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (class_ptr, Selector.GetHandle ("roadEventMetadataWithEventId:description:tags:timePeriod:modificationTime:commentsCount:author:"), native_eventId, native_description, __a.Handle, __timePeriod, __modificationTime, __commentsCount, __author))!;
+			using var nsa_tags = NSArray.FromNSObjects (tags);
+			YMKRoadEventsRoadEventMetadata __result = Runtime.GetNSObject<YMKRoadEventsRoadEventMetadata> (global::ApiDefinition.Messaging.NativeHandle_objc_msgSend_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle_NativeHandle (class_ptr, Selector.GetHandle ("roadEventMetadataWithEventId:description:tags:timePeriod:modificationTime:commentsCount:author:"), native_eventId, native_description, nsa_tags.Handle, __timePeriod, __modificationTime, __commentsCount, __author))!;
 			GC.KeepAlive (timePeriod);
 			GC.KeepAlive (modificationTime);
 			GC.KeepAlive (commentsCount);
