@@ -37,7 +37,7 @@ namespace CyvaTro
 	    // + (YMKAtomEntry *)entryWithId:(NSString *)id updateTime:(NSString * _Nullable)updateTime author:(YMKAtomAuthor *)author attribution:(YMKAttribution * _Nullable)attribution links:(NSArray<YMKAtomLink *> *)links;
 	    [Static]
 	    [Export ("entryWithId:updateTime:author:attribution:links:")]
-	    YMKAtomEntry EntryWithId ([NullAllowed] string id, [NullAllowed] string updateTime, YMKAtomAuthor author, [NullAllowed] YMKAttribution attribution, YMKAtomLink[] links);
+	    YMKAtomEntry EntryWithId (string id, [NullAllowed] string updateTime, YMKAtomAuthor author, [NullAllowed] YMKAttribution attribution, YMKAtomLink[] links);
 
         // @property (readonly, nonatomic, strong) YMKAttribution * _Nullable attribution;
         [NullAllowed, Export ("attribution")]

@@ -10,7 +10,7 @@ namespace CyvaTro {
 		[Static]
 		[Export ("feedWithNextpage:links:")]
 		[ThreadSafe]
-		YMKAtomFeed FeedWithNextpage ([NullAllowed] string nextpage, YMKAtomLink[] links);
+		YMKAtomFeed FeedWithNextpage (string nextpage, YMKAtomLink[] links);
 
 		// @property (readonly, nonatomic) NSArray<YMKAtomLink *> * _Nonnull links;
 		[Export ("links")]

@@ -10,7 +10,7 @@ namespace CyvaTro {
 		[Static]
 		[Export ("attributionWithAuthor:link:")]
 		[ThreadSafe]
-		YMKAttribution AttributionWithAuthor ([NullAllowed] YMKAttributionAuthor author, [NullAllowed] YMKAttributionLink link);
+		YMKAttribution AttributionWithAuthor (YMKAttributionAuthor author, YMKAttributionLink link);
 
 		// @property (readonly, nonatomic) YMKAttributionAuthor * _Nonnull author;
 		[Export ("author")]

@@ -212,6 +212,7 @@ namespace CyvaTro.Tests {
 			Assert.True (Logged ("addCommentWithEventId:text:responseHandler:] eventId=\"event-7\" text=\"Pothole\""));
 			Assert.Same (answer, got);
 			Assert.Equal ("Pothole", got.Content.Text);
+			Assert.Equal ("nextpage", Assert.Throws<ArgumentNullException> (() => YMKAtomFeed.FeedWithNextpage (null, new YMKAtomLink [0])).ParamName);
 		}
 
 		[Fact]
